@@ -1,0 +1,24 @@
+#region
+
+using System;
+using System.Windows.Forms;
+
+#endregion
+
+namespace TravellingSalesmanProblem
+{
+    internal static class Program
+    {
+        /// <summary>
+        ///     The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            // Both settings must be applied before the first window is created.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Main());
+        }
+    }
+}

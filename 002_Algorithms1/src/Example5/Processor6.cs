@@ -1,0 +1,66 @@
+namespace Algorithms1.Example5 {
+
+/// <summary>
+/// Шести-антри вычислительный элемент
+/// </summary>
+public class Processor6 {
+
+  /// <summary>
+  /// Состояние 7
+  /// </summary>
+  public Processor7 State7 { get; set; }
+
+  // Для асинхронной смены 
+  System.Threading.Thread process;
+  volatile bool valueChanged;
+
+  double value;
+  /// <summary>
+  /// Значение 
+  /// </summary>
+  public double Value {
+    get { return value; }
+    set {
+      this.value = value;
+      valueChanged = true;
+    }
+  }
+
+
+  /// Время такта
+  public int ClockCycle = Processor.ClockCycle;
+
+  /// <summary>
+  /// Инициализировать
+  /// </summary>
+  public Processor6() {
+    // Запускаем последовательность вычислений
+    process = new System.Threading.Thread(Process);
+    process.Start();
+  }
+
+  /// <summary>
+  /// Процесс
+  /// </summary>
+  public void Process() {
+    Processor7 realizedState = null;
+    while (true) {
+      // Each cycle waits 10000 - ClockCycle ms, so a larger ClockCycle means faster polling. For
+      // example, 2000 gives an 8000 ms wait. ClockCycle must stay at or below 10000, because
+      // Thread.Sleep rejects negative waits other than -1.
+      System.Threading.Thread.Sleep(10000 - ClockCycle);
+      if (valueChanged) {
+        valueChanged = false;
+        // Elements feeding the same State7 lock it so each compare-and-store of minValue finishes
+        // whole. A null minValue means nothing is recorded yet, so the first value always wins.
+        lock (realizedState = State7) {
+          if (State7.minValue == null || Value < State7.minValue) {
+            State7.minValue = Value;
+          }
+
+        }
+      }
+    }
+  }
+}
+}
