@@ -78,6 +78,7 @@ namespace TravellingSalesmanProblem
             txbResult.Text = "";
             for (var i = 0; i < result.Count(); i++)
                 txbResult.Text += Convert.ToString(result[i]) + "\r\n";
+            pnl.Invalidate();
         }
 
         private void pnl_Paint(object sender, PaintEventArgs e)
@@ -120,7 +121,7 @@ namespace TravellingSalesmanProblem
                 cost.Add((5 - 20 / (double)x) * (x * x + Math.Sin(2 * Math.PI * 0.1)));
             var result2 = cost.OrderBy(p => p);
             var result3 = source.OrderBy(p => (5 - 20 / (double)p) * (p * p + Math.Sin(2 * Math.PI * 0.1))).ToArray();
-            Console.Write(result3);
+            Console.WriteLine(string.Join(", ", result3));
         }
 
         private void button1_Click(object sender, EventArgs e)
