@@ -23,19 +23,25 @@ namespace Tests
             {
                 example();
                 var watch = Stopwatch.StartNew();
-                string[] lines;
                 do
                 {
                     Thread.Sleep(100);
-                    lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                } while (!done(lines) && watch.Elapsed.TotalSeconds < seconds);
+                } while (!done(Lines(output)) && watch.Elapsed.TotalSeconds < seconds);
                 Thread.Sleep(300);
-                return output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                return Lines(output);
             }
             finally
             {
                 Console.SetOut(console);
             }
+        }
+
+        /// <summary>
+        /// The non-empty lines written so far to a captured console.
+        /// </summary>
+        internal static string[] Lines(StringWriter output)
+        {
+            return output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         [Fact]

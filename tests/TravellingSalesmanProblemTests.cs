@@ -55,7 +55,7 @@ namespace Tests
                 Console.SetOut(console);
             }
 
-            var lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            var lines = Algorithms1Tests.Lines(output);
             Assert.Equal("2, 3, 5, 7, 8, 9", lines[0]);
             var tour = new[] { -1, 2, 7, 0, 4, 6, 3, 1, 5, 8 };
             Assert.Equal(tour.Select((p, i) => $"{i + 1}  {p}"), lines.Skip(1));
