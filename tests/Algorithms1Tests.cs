@@ -12,7 +12,8 @@ namespace Tests
     {
         /// <summary>
         /// Runs an example with the console captured and returns the lines printed once `done`
-        /// holds for them, or when `seconds` have passed.
+        /// holds for them and nothing new has come for 500 ms, longer than Example4's 200 ms tick,
+        /// so no late line of this example reaches the next test; or when `seconds` have passed.
         /// </summary>
         private static string[] Printed(Action example, Func<string[], bool> done, int seconds = 5)
         {
@@ -23,11 +24,17 @@ namespace Tests
             {
                 example();
                 var watch = Stopwatch.StartNew();
-                do
+                var quiet = Stopwatch.StartNew();
+                var printed = "";
+                while (!(done(Lines(output)) && quiet.ElapsedMilliseconds >= 500) && watch.Elapsed.TotalSeconds < seconds)
                 {
                     Thread.Sleep(100);
-                } while (!done(Lines(output)) && watch.Elapsed.TotalSeconds < seconds);
-                Thread.Sleep(300);
+                    if (output.ToString() != printed)
+                    {
+                        printed = output.ToString();
+                        quiet.Restart();
+                    }
+                }
                 return Lines(output);
             }
             finally
