@@ -97,6 +97,7 @@ namespace TravellingSalesmanProblem
                 g.DrawLine(Pens.Gray, new PointF(0, i * ppm), new PointF(3000, i * ppm));
                 g.DrawLine(Pens.Gray, new PointF(i * ppm, 0), new PointF(i * ppm, 3000));
             }
+            pen.Dispose();
             pen = new Pen(Brushes.Red, 2);
             // Null until Solve has run, so only the grid is drawn.
             if (result != null)
@@ -110,6 +111,8 @@ namespace TravellingSalesmanProblem
                     var y2 = Convert.ToSingle(centerY - p2.y*ppm);
                     g.DrawLine(pen, new PointF(x1, y1), new PointF(x2, y2));
                 }
+            pen.Dispose();
+            g.Dispose();
         }
 
         private void Main_Load(object sender, EventArgs e)

@@ -15,6 +15,8 @@ public class Processor12 {
   // Для асинхронной смены 
   System.Threading.Thread process;
   volatile bool _aChanged;
+  // Guards the series state that the setter resets and the thread extends
+  readonly object sync = new object();
 
   double? _a;
 
@@ -24,12 +26,14 @@ public class Processor12 {
   public double? a {
     get { return _a; }
     set {
-      _a= value;
-      // Assigning a restarts the series from its first term. The partial sum is discarded, so old
-      // and new terms never mix.
-      n=0;
-      sina=0;
-      _aChanged=true;
+      lock(sync) {
+        _a= value;
+        // Assigning a restarts the series from its first term. The partial sum is discarded, so old
+        // and new terms never mix.
+        n=0;
+        sina=0;
+        _aChanged=true;
+      }
     }
   }
 
@@ -57,16 +61,18 @@ public class Processor12 {
       System.Threading.Thread.Sleep(10000 - ClockCycle);
 	  // One term of the sine series is added per cycle, for at most 20 terms (n from 0 to 19).
 	  // _aChanged is never cleared here, so the loop keeps adding terms until n reaches 20.
-	  if(_aChanged && n<20) {
-	    double fact =1;
-	    for(int k=2;k<=2*n+1; k++) 
-	      fact *= k;
-	    // Term n is (-1)^n a^(2n+1) / (2n+1)!. For example, with a = 1, n = 0 gives 1 and n = 1
-	    // gives -1/6, so the partial sum is about 0.8333.
-	    sina+= Math.Pow(-1.0,n)*Math.Pow(a.Value,2*n+1)/fact;
-	    State11.Value= sina;
-		++n;
-      }
+	  lock(sync) {
+	    if(_aChanged && n<20) {
+	      double fact =1;
+	      for(int k=2;k<=2*n+1; k++) 
+	        fact *= k;
+	      // Term n is (-1)^n a^(2n+1) / (2n+1)!. For example, with a = 1, n = 0 gives 1 and n = 1
+	      // gives -1/6, so the partial sum is about 0.8333.
+	      sina+= Math.Pow(-1.0,n)*Math.Pow(a.Value,2*n+1)/fact;
+	      State11.Value= sina;
+		  ++n;
+        }
+	  }
     }
   }
 }
