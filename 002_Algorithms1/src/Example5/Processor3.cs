@@ -43,7 +43,6 @@ public class Processor3 {
   /// Процесс
   /// </summary>
   public void Process() {
-    Processor7 realizedState = null;
     while (true) {
       // Each cycle waits 10000 - ClockCycle ms. For example, 2000 gives an 8000 ms wait.
       // ClockCycle must stay at or below 10000, because Thread.Sleep rejects negative waits other
@@ -54,7 +53,7 @@ public class Processor3 {
         // The lock on the shared State7 keeps this compare-and-store from interleaving with the
         // other elements'. A null minValue means nothing is recorded yet, so the first value is
         // always taken.
-        lock (realizedState = State7) {
+        lock (State7) {
           if (State7.minValue == null || Value < State7.minValue) {
             State7.minValue = Value;
           }

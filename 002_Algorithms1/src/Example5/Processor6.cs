@@ -43,7 +43,6 @@ public class Processor6 {
   /// Процесс
   /// </summary>
   public void Process() {
-    Processor7 realizedState = null;
     while (true) {
       // Each cycle waits 10000 - ClockCycle ms, so a larger ClockCycle means faster polling. For
       // example, 2000 gives an 8000 ms wait. ClockCycle must stay at or below 10000, because
@@ -53,7 +52,7 @@ public class Processor6 {
         valueChanged = false;
         // Elements feeding the same State7 lock it so each compare-and-store of minValue finishes
         // whole. A null minValue means nothing is recorded yet, so the first value always wins.
-        lock (realizedState = State7) {
+        lock (State7) {
           if (State7.minValue == null || Value < State7.minValue) {
             State7.minValue = Value;
           }
