@@ -92,7 +92,7 @@ namespace TravellingSalesmanProblem
             var pen = new Pen(Brushes.Black, 3);
             g.DrawLine(pen, new PointF(0, centerY), new PointF(3000, centerY));
             g.DrawLine(pen, new PointF(centerX, 0), new PointF(centerX, 3000));
-            for (var i = 0; i < Convert.ToInt32(3000 / ppm); i++)
+            for (var i = 0; i < 3000 / ppm; i++)
             {
                 g.DrawLine(Pens.Gray, new PointF(0, i * ppm), new PointF(3000, i * ppm));
                 g.DrawLine(Pens.Gray, new PointF(i * ppm, 0), new PointF(i * ppm, 3000));
