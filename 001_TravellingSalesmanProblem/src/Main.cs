@@ -145,7 +145,7 @@ namespace TravellingSalesmanProblem
             // Every order of the nine points after the fixed start (1,5). Except compares by
             // value, so the points must be distinct. Requiring p0 before p8 in list order drops
             // each mirrored tour, leaving 181440 of the 9! orders.
-            var result2 = from p0 in points
+            var tours = from p0 in points
                 from p1 in points.Except(new[] { p0 })
                 from p2 in points.Except(new[] { p0, p1 })
                 from p3 in points.Except(new[] { p0, p1, p2 })
@@ -157,7 +157,7 @@ namespace TravellingSalesmanProblem
                 where points.IndexOf(p0) < points.IndexOf(p8)
                 select new List<Point> {point, p0, p1, p2, p3, p4, p5, p6, p7, p8};
             // Keeps the shorter tour; on a tie the later one wins.
-            var all = result2.Aggregate((c, n) => (c.Aggregate(0.0, (accumulate, current) =>
+            var shortest = tours.Aggregate((c, n) => (c.Aggregate(0.0, (accumulate, current) =>
             {
                 var next = c[(c.IndexOf(current) + 1) % c.Count()];
                 accumulate += Math.Sqrt(Math.Pow(current.y - next.y, 2) + Math.Pow(current.x - next.x, 2));
@@ -170,7 +170,7 @@ namespace TravellingSalesmanProblem
             })) ? c : n);
             
             var i = 0;
-            foreach (var p in all)
+            foreach (var p in shortest)
             {
                 i++;
                 // The first printed index is -1 because the start point is not in points.
